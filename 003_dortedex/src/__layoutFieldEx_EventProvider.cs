@@ -1,0 +1,52 @@
+namespace dortedex
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    
+    #pragma warning disable 108
+
+    #pragma warning restore 108
+
+    internal sealed partial class __layoutFieldEx_EventProvider : __layoutFieldEx_Event, IDisposable
+    {
+        
+        /// <summary>
+        /// Set once by the constructor; Init uses it to find the layout field event point.
+        /// </summary>
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private IConnectionPoint m_ConnectionPoint;
+        
+        /// <summary>
+        /// Looks up the layout field event connection point by interface id and starts an empty
+        /// list of sink helpers.
+        /// </summary>
+        private void Init() {
+            IConnectionPoint tmp = null;
+            // The byte array must be exactly 16 bytes, in the in-memory order of the interface id.
+            Guid g = new Guid(new byte[] {0xd0, 0x15, 0xde, 0xaf, 0x31, 0xa1, 0xf9, 0x42, 0xa6, 0x3f, 0x36, 0x11, 0xe4, 0xa2, 0xdf, 0xfd});
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
+            m_ConnectionPoint = ((IConnectionPoint) (tmp));
+            m_aEventSinkHelpers = new ArrayList();
+        }
+        
+        /// <summary>
+        /// The cast throws when the container does not implement IConnectionPointContainer.
+        /// </summary>
+        public __layoutFieldEx_EventProvider(object container) {
+            m_ConnectionPointContainer = ((IConnectionPointContainer) (container));
+        }
+        
+        /// <summary>
+        /// Runs Finalize through reflection, then suppresses the finalizer so it does not run a
+        /// second time.
+        /// </summary>
+        public void Dispose()
+        {
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            System.GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace dortedex
+{
+    /// <summary>
+    /// Creatable header coclass; events come from the __epHeader source interface, and the
+    /// double-null ending of that name is required.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("BFC0D94C-BE63-4733-8D96-00019F38AA86")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
+    [ComSourceInterfaces("dortedex.__epHeader\0\0")]
+    [ComImport]
+    public class epHeaderClass : _epHeader, epHeader, __epHeader_Event
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809346)]
+        public virtual extern void RefreshView();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809347)]
+        public virtual extern void ScaleDelete([In] int ScaleIndex);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809348)]
+        public virtual extern void ScaleInsert([In] int ScaleIndex, [In][MarshalAs(UnmanagedType.Struct)] object ScaleSize);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809349)]
+        public virtual extern void ScalesInitialize([In][Out][MarshalAs(UnmanagedType.Interface)] ref VBA.Collection scales);
+    }
+}
