@@ -100,4 +100,25 @@ internal sealed partial class __UniTools_EventProvider : __UniTools_Event, Syste
         [return: MarshalAs(UnmanagedType.Interface)]
         dortedex.CEntityLabel LoadBarcodeLabel([In][MarshalAs(UnmanagedType.BStr)] string FilePath);
     }
+
+    [ComImport]
+    [Guid("13191310-F46D-45C6-9898-067AD6E7143E")]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface __UniTools
+    {
+    }
+
+    [ComEventInterface(typeof(__UniTools), typeof(__UniTools_EventProvider))]
+    [ComVisible(false)]
+    public interface __UniTools_Event
+    {
+    }
+
+    [ComImport]
+    [Guid("260D0043-4D6A-45A2-8E7C-CBDF7E7CAA7F")]
+    [CoClass(typeof(UniToolsClass))]
+    public interface UniTools : _UniTools, __UniTools_Event
+    {
+    }
 }

@@ -204,6 +204,13 @@ namespace dortedex
         VBA.Collection toCollection();
     }
     
+    [Guid("07AFD011-8A5A-4AFA-907C-2441B3DD8558")]
+    [CoClass(typeof(CStringsClass))]
+    [ComImport()]
+    public interface CStrings : _CStrings
+    {
+    }
+    
     /// <summary>
     /// No class interface is generated; every member is extern and is reached through the COM
     /// object registered under this Guid, so each DispId must match _CStrings exactly.

@@ -7,6 +7,17 @@ namespace dortedex
     
     #pragma warning disable 108
 
+    [ComEventInterface(typeof(__epHeader), typeof(__epHeader_EventProvider))]
+    [ComVisible(false)]
+    public interface __epHeader_Event
+    {
+        event __epHeader_OnScalePaintEventHandler OnScalePaint;
+        event __epHeader_OnScaleClickEventHandler OnScaleClick;
+        event __epHeader_OnScaleResizeEventHandler OnScaleResize;
+        event __epHeader_DblClickEventHandler DblClick;
+        event __epHeader_ResizeEventHandler Resize;
+        event __epHeader_MouseDownEventHandler MouseDown;
+    }
     #pragma warning restore 108
 
     internal sealed partial class __epHeader_EventProvider : __epHeader_Event, IDisposable
@@ -464,6 +475,13 @@ namespace dortedex
                 System.Threading.Monitor.Exit(this);
             }
         }
+        
+        event __epHeader_OnScalePaintEventHandler __epHeader_Event.OnScalePaint { add { add_OnScalePaint(value); } remove { remove_OnScalePaint(value); } }
+        event __epHeader_OnScaleClickEventHandler __epHeader_Event.OnScaleClick { add { add_OnScaleClick(value); } remove { remove_OnScaleClick(value); } }
+        event __epHeader_OnScaleResizeEventHandler __epHeader_Event.OnScaleResize { add { add_OnScaleResize(value); } remove { remove_OnScaleResize(value); } }
+        event __epHeader_DblClickEventHandler __epHeader_Event.DblClick { add { add_DblClick(value); } remove { remove_DblClick(value); } }
+        event __epHeader_ResizeEventHandler __epHeader_Event.Resize { add { add_Resize(value); } remove { remove_Resize(value); } }
+        event __epHeader_MouseDownEventHandler __epHeader_Event.MouseDown { add { add_MouseDown(value); } remove { remove_MouseDown(value); } }
         
         /// <summary>
         /// The cast throws InvalidCastException when the object does not expose

@@ -7,6 +7,19 @@ namespace dortedex
     
     #pragma warning disable 108
 
+    [Guid("AFDE15D0-A131-42F9-A63F-3611E4A2DFFD")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [ComImport()]
+    public interface __layoutFieldEx
+    {
+    }
+
+    [ComEventInterface(typeof(__layoutFieldEx), typeof(__layoutFieldEx_EventProvider))]
+    [ComVisible(false)]
+    public interface __layoutFieldEx_Event
+    {
+    }
     #pragma warning restore 108
 
     internal sealed partial class __layoutFieldEx_EventProvider : __layoutFieldEx_Event, IDisposable

@@ -390,6 +390,11 @@ namespace dortedex {
 
 
 		#endregion
+		event __layoutField_MouseDownEventHandler __layoutField_Event.MouseDown { add { add_MouseDown(value); } remove { remove_MouseDown(value); } }
+		event __layoutField_MouseMoveEventHandler __layoutField_Event.MouseMove { add { add_MouseMove(value); } remove { remove_MouseMove(value); } }
+		event __layoutField_OnDeleteEventHandler __layoutField_Event.OnDelete { add { add_OnDelete(value); } remove { remove_OnDelete(value); } }
+		event __layoutField_OnEditFieldRenderEventHandler __layoutField_Event.OnEditFieldRender { add { add_OnEditFieldRender(value); } remove { remove_OnEditFieldRender(value); } }
+		event __layoutField_OnEditContentEventHandler __layoutField_Event.OnEditContent { add { add_OnEditContent(value); } remove { remove_OnEditContent(value); } }
 		/// <summary>
 		/// The container must be the control's COM object; the cast throws InvalidCastException if
 		/// it does not implement IConnectionPointContainer.
@@ -643,6 +648,9 @@ namespace dortedex {
 
 
 		#endregion
+		event __bwDesigner_OnEditFieldRenderEventHandler __bwDesigner_Event.OnEditFieldRender { add { add_OnEditFieldRender(value); } remove { remove_OnEditFieldRender(value); } }
+		event __bwDesigner_OnEditFieldContentEventHandler __bwDesigner_Event.OnEditFieldContent { add { add_OnEditFieldContent(value); } remove { remove_OnEditFieldContent(value); } }
+		event __bwDesigner_OnBillSaveEventHandler __bwDesigner_Event.OnBillSave { add { add_OnBillSave(value); } remove { remove_OnBillSave(value); } }
 		public __bwDesigner_EventProvider(System.Object pContainer)
 		{
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pContainer;

@@ -3,6 +3,22 @@ using System.Runtime.InteropServices;
 
 namespace dortedex
 {
+    [Guid("370BD6CD-B8E1-4771-A495-A0E5D9A0E8E0")]
+    [CoClass(typeof(bwDesignerClass))]
+    [ComImport]
+    public interface bwDesigner : _bwDesigner, __bwDesigner_Event
+    {
+    }
+
+    [ComEventInterface(typeof(__bwDesigner), typeof(__bwDesigner_EventProvider))]
+    [ComVisible(false)]
+    public interface __bwDesigner_Event
+    {
+        event __bwDesigner_OnEditFieldRenderEventHandler OnEditFieldRender;
+        event __bwDesigner_OnEditFieldContentEventHandler OnEditFieldContent;
+        event __bwDesigner_OnBillSaveEventHandler OnBillSave;
+    }
+
     /// <summary>
     /// Creatable control coclass; calls go straight to the COM object, and events come from the
     /// __bwDesigner source interface named below.
@@ -33,6 +49,10 @@ namespace dortedex
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809354)]
         public virtual extern void FontChanged([In][MarshalAs(UnmanagedType.BStr)] string FontName, [In] int FontSize);
+
+        public virtual extern event __bwDesigner_OnEditFieldRenderEventHandler OnEditFieldRender;
+        public virtual extern event __bwDesigner_OnEditFieldContentEventHandler OnEditFieldContent;
+        public virtual extern event __bwDesigner_OnBillSaveEventHandler OnBillSave;
     }
 
 }

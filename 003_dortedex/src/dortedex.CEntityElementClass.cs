@@ -8,6 +8,10 @@ namespace dortedex
     
     #pragma warning disable 108
 
+    [ComImport, Guid("C08229F9-B51C-41BE-93D9-2CF17309B609"), CoClass(typeof(CEntityElementClass))]
+    public interface CEntityElement : _CEntityElement
+    {
+    }
     #pragma warning restore 108
 
     /// <summary>

@@ -8,6 +8,10 @@ namespace dortedex
     
     #pragma warning disable 108
 
+    [ComImport, Guid("61A822DA-2054-4708-A880-B605CEA61F20"), CoClass(typeof(CEntityLabelClass))]
+    public interface CEntityLabel : _CEntityLabel
+    {
+    }
     #pragma warning restore 108
 
     /// <summary>

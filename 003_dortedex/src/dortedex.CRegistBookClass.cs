@@ -8,6 +8,10 @@ namespace dortedex
     
     #pragma warning disable 108
 
+    [ComImport, Guid("2B8F7D1F-8BD1-465F-BD74-ED3E13376E23"), CoClass(typeof(CRegistBookClass))]
+    public interface CRegistBook : _CRegistBook
+    {
+    }
     #pragma warning restore 108
 
     /// <summary>

@@ -3,6 +3,13 @@ using System.Runtime.InteropServices;
 
 namespace dortedex
 {
+    [Guid("82ABCD65-0D91-4F47-AA8D-19762705D4FD")]
+    [CoClass(typeof(epHeaderClass))]
+    [ComImport]
+    public interface epHeader : _epHeader, __epHeader_Event
+    {
+    }
+
     /// <summary>
     /// Creatable header coclass; events come from the __epHeader source interface, and the
     /// double-null ending of that name is required.
@@ -29,5 +36,12 @@ namespace dortedex
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809349)]
         public virtual extern void ScalesInitialize([In][Out][MarshalAs(UnmanagedType.Interface)] ref VBA.Collection scales);
+
+        public virtual extern event __epHeader_OnScalePaintEventHandler OnScalePaint;
+        public virtual extern event __epHeader_OnScaleClickEventHandler OnScaleClick;
+        public virtual extern event __epHeader_OnScaleResizeEventHandler OnScaleResize;
+        public virtual extern event __epHeader_DblClickEventHandler DblClick;
+        public virtual extern event __epHeader_ResizeEventHandler Resize;
+        public virtual extern event __epHeader_MouseDownEventHandler MouseDown;
     }
 }

@@ -3,6 +3,24 @@ using System.Runtime.InteropServices;
 
 namespace dortedex
 {
+    [Guid("81246559-9B91-4B7A-9F24-FB2B13987BEC")]
+    [CoClass(typeof(layoutFieldClass))]
+    [ComImport]
+    public interface layoutField : _layoutField, __layoutField_Event
+    {
+    }
+
+    [ComEventInterface(typeof(__layoutField), typeof(__layoutField_EventProvider))]
+    [ComVisible(false)]
+    public interface __layoutField_Event
+    {
+        event __layoutField_MouseDownEventHandler MouseDown;
+        event __layoutField_MouseMoveEventHandler MouseMove;
+        event __layoutField_OnDeleteEventHandler OnDelete;
+        event __layoutField_OnEditFieldRenderEventHandler OnEditFieldRender;
+        event __layoutField_OnEditContentEventHandler OnEditContent;
+    }
+
     /// <summary>
     /// Creatable layout field coclass; events come from the __layoutField source interface named
     /// below.
@@ -34,5 +52,11 @@ namespace dortedex
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809355)]
         public virtual extern void BindStyleToolBar([In][Out][MarshalAs(UnmanagedType.IDispatch)] ref object styleToolbar);
+
+        public virtual extern event __layoutField_MouseDownEventHandler MouseDown;
+        public virtual extern event __layoutField_MouseMoveEventHandler MouseMove;
+        public virtual extern event __layoutField_OnDeleteEventHandler OnDelete;
+        public virtual extern event __layoutField_OnEditFieldRenderEventHandler OnEditFieldRender;
+        public virtual extern event __layoutField_OnEditContentEventHandler OnEditContent;
     }
 }
