@@ -493,11 +493,29 @@ namespace dortedex
         }
         
         /// <summary>
-        /// Calls Finalize on this instance through reflection and then suppresses the later
-        /// finalizer run, so the cleanup happens only once.
+        /// Unadvises the sink helpers still advised and releases the connection point, calls
+        /// Finalize on this instance through reflection, then suppresses the later finalizer run.
         /// </summary>
         public void Dispose()
         {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if ((m_ConnectionPoint != null))
+                {
+                    foreach (__epHeader_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }

@@ -404,11 +404,29 @@ namespace dortedex {
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pContainer;
 		}
 		/// <summary>
-		/// Dispose only suppresses finalisation; existing subscriptions stay advised until they are
-		/// removed.
+		/// Dispose unadvises the sink helpers still advised and releases the connection point, then
+		/// suppresses finalisation.
 		/// </summary>
 		public void Dispose()
 		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (__layoutField_SinkHelper aHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(aHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -657,6 +675,24 @@ namespace dortedex {
 		}
 		public void Dispose()
 		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (__bwDesigner_SinkHelper aHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(aHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
 			System.GC.SuppressFinalize(this);
 		}
 	}
