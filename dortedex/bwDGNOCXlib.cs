@@ -733,14 +733,14 @@ namespace dortedex {
 			}
 		}
 		/// <summary>
-		/// Left, top, right and bottom give the bounds of the clicked scale cell; they are passed
+		/// xLeft, xRight, yTop and yBottom give the bounds of the clicked scale cell; they are passed
 		/// by value, so changes are not returned.
 		/// </summary>
-		public void OnScaleClick(System.Int32 index, System.Single left, System.Single top, System.Single right, System.Single bottom)
+		public void OnScaleClick(System.Int32 index, System.Single xLeft, System.Single xRight, System.Single yTop, System.Single yBottom)
 		{
 			if (m_OnScaleClickDelegate != null)
 			{
-				m_OnScaleClickDelegate(index, left, top, right, bottom);
+				m_OnScaleClickDelegate(index, xLeft, xRight, yTop, yBottom);
 				return;
 			}
 		}
