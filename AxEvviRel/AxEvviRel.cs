@@ -24,8 +24,7 @@ namespace AxEvviRel {
             }
             // Returns the control's result unchanged, so a null or failed load reaches the caller
             // as the control reports it.
-            dortedex.CEntityLabel retVal = ocx.LoadBarcodeLabel(filePath);
-            return retVal;
+            return ocx.LoadBarcodeLabel(filePath);
         }
         
         /// <summary>

@@ -36,12 +36,12 @@ internal sealed partial class __UniTools_EventProvider : __UniTools_Event, Syste
             // The Guid(byte[]) constructor takes exactly 16 bytes and reads the first three fields
             // little-endian; this identifies the outgoing interface asked for below.
             Guid guid = new Guid(new byte[] {
-               (byte)16, (byte)19, (byte)25, (byte)19, (byte)109, (byte)244, (byte)198, (byte)69, (byte)152, (byte)152, (byte)6, (byte)122, (byte)214, (byte)231, (byte)20, (byte)62
+               16, 19, 25, 19, 109, 244, 198, 69, 152, 152, 6, 122, 214, 231, 20, 62
             });
             // Through interop a failing HRESULT here surfaces as an exception rather than a null
             // connection point.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
-            this.m_ConnectionPoint = (IConnectionPoint) pCP;
+            this.m_ConnectionPoint = pCP;
             // Holds the sink helpers registered on this connection point.
             this.m_aEventSinkHelpers = new ArrayList();
         }

@@ -53,7 +53,7 @@ namespace dortedex
             // If the container has no point for this id, tmp stays null and the Advise that
             // follows fails.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = ((IConnectionPoint) (tmp));
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new ArrayList();
         }
         

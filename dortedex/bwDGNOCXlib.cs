@@ -159,7 +159,7 @@ namespace dortedex {
 							// now empty and the connection point can be released.
 							if (iSize <= 1)
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								// Setting the list to null makes later remove calls do nothing
 								// until an add reinitialises everything.
@@ -214,7 +214,7 @@ namespace dortedex {
 							m_ConnectionPoint.Unadvise(aHelper.m_dwCookie);
 							if (iSize <= 1)
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -267,7 +267,7 @@ namespace dortedex {
 							m_ConnectionPoint.Unadvise(aHelper.m_dwCookie);
 							if (iSize <= 1)
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -320,7 +320,7 @@ namespace dortedex {
 							m_ConnectionPoint.Unadvise(aHelper.m_dwCookie);
 							if (iSize <= 1)
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -373,7 +373,7 @@ namespace dortedex {
 							m_ConnectionPoint.Unadvise(aHelper.m_dwCookie);
 							if (iSize <= 1)
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -418,7 +418,7 @@ namespace dortedex {
 					{
 						m_ConnectionPoint.Unadvise(aHelper.m_dwCookie);
 					}
-					System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 					m_ConnectionPoint = null;
 					m_aEventSinkHelpers = null;
 				}
@@ -543,7 +543,7 @@ namespace dortedex {
 							{
 								// Releasing the connection point drops the runtime's reference so
 								// the control's event source can be freed once no handler remains.
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -596,7 +596,7 @@ namespace dortedex {
 							m_ConnectionPoint.Unadvise(aHelper.m_dwCookie);
 							if (iSize <= 1)
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -649,7 +649,7 @@ namespace dortedex {
 							m_ConnectionPoint.Unadvise(aHelper.m_dwCookie);
 							if (iSize <= 1)
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -684,7 +684,7 @@ namespace dortedex {
 					{
 						m_ConnectionPoint.Unadvise(aHelper.m_dwCookie);
 					}
-					System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 					m_ConnectionPoint = null;
 					m_aEventSinkHelpers = null;
 				}
