@@ -493,8 +493,8 @@ namespace dortedex
         }
         
         /// <summary>
-        /// Unadvises the sink helpers still advised and releases the connection point, calls
-        /// Finalize on this instance through reflection, then suppresses the later finalizer run.
+        /// Unadvises the sink helpers still advised and releases the connection point, then
+        /// suppresses the later finalizer run.
         /// </summary>
         public void Dispose()
         {
@@ -516,7 +516,6 @@ namespace dortedex
             {
                 System.Threading.Monitor.Exit(this);
             }
-            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

@@ -53,12 +53,11 @@ namespace dortedex
         }
         
         /// <summary>
-        /// Runs Finalize through reflection, then suppresses the finalizer so it does not run a
-        /// second time.
+        /// Suppresses the finalizer; the event interface has no events, so no sink is ever advised
+        /// and there is nothing to release.
         /// </summary>
         public void Dispose()
         {
-            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
