@@ -46,14 +46,14 @@ namespace dortedex
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tmp = null;
+            IConnectionPoint pConnectionPoint = null;
             // The Guid(byte[]) constructor needs exactly 16 bytes in the order the interface id is
             // stored in memory.
-            Guid g = new Guid(new byte[] {0xf0, 0xb6, 0x37, 0x59, 0xbb, 0xdf, 0x8d, 0x4b, 0xa9, 0xf6, 0xf6, 0x99, 0x1a, 0xe0, 0x1e, 0xa0});
-            // If the container has no point for this id, tmp stays null and the Advise that
-            // follows fails.
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = tmp;
+            Guid guid = new Guid(new byte[] {0xf0, 0xb6, 0x37, 0x59, 0xbb, 0xdf, 0x8d, 0x4b, 0xa9, 0xf6, 0xf6, 0x99, 0x1a, 0xe0, 0x1e, 0xa0});
+            // If the container has no point for this id, pConnectionPoint stays null and the
+            // Advise that follows fails.
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
         

@@ -37,11 +37,11 @@ namespace dortedex
         /// list of sink helpers.
         /// </summary>
         private void Init() {
-            IConnectionPoint tmp = null;
+            IConnectionPoint pConnectionPoint = null;
             // The byte array must be exactly 16 bytes, in the in-memory order of the interface id.
-            Guid g = new Guid(new byte[] {0xd0, 0x15, 0xde, 0xaf, 0x31, 0xa1, 0xf9, 0x42, 0xa6, 0x3f, 0x36, 0x11, 0xe4, 0xa2, 0xdf, 0xfd});
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = tmp;
+            Guid guid = new Guid(new byte[] {0xd0, 0x15, 0xde, 0xaf, 0x31, 0xa1, 0xf9, 0x42, 0xa6, 0x3f, 0x36, 0x11, 0xe4, 0xa2, 0xdf, 0xfd});
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
         
