@@ -48,11 +48,11 @@ namespace dortedex {
 				return;
 			}
 		}
-		public void OnDelete(System.String fieldName)
+		public void OnDelete(System.String elementName)
 		{
 			if (m_OnDeleteDelegate != null)
 			{
-				m_OnDeleteDelegate(fieldName);
+				m_OnDeleteDelegate(elementName);
 				return;
 			}
 		}
